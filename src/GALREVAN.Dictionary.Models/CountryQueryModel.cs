@@ -1,0 +1,8 @@
+using GALREVAN.Framework.Common;
+
+namespace GALREVAN.Dictionary.Models {
+    public class CountryQueryModel : PaginationRequest {
+        public string CountryCode { get; set; }
+        public string ISOCode { get; set; }
+    }
+}

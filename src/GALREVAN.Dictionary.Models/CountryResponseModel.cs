@@ -1,0 +1,39 @@
+using GALREVAN.Framework.Entities.Interfaces;
+using System.Collections.Generic;
+
+namespace GALREVAN.Dictionary.Models {
+    public class CountryResponseModel : IImageEntity, INameEntity {
+        /// <summary>
+        /// Mã quốc gia
+        /// </summary>
+        public string CountryCode { get; set; }
+
+        /// <summary>
+        /// Mã quốc gia theo chuẩn ISO
+        /// </summary>
+        public string ISOCode { get; set; }
+
+        public string Name { get; set; }
+
+        public string Capital { get; set; }
+
+        public string PhoneCode { get; set; }
+
+        public List<string> CurrencyCodes { get; set; }
+
+        public string Continent { get; set; }
+
+        public string Region { get; set; }
+
+        public string Timezone { get; set; }
+
+        public string GovernmentType { get; set; }
+
+        public string IndependenceYear { get; set; }
+
+        public string Population { get; set; }
+
+        public List<string> LanguageList { get; set; }
+        public string ImageUrl { get; set; }
+    }
+}

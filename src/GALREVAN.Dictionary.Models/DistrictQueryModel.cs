@@ -1,0 +1,10 @@
+using GALREVAN.Framework.Common;
+
+namespace GALREVAN.Dictionary.Models {
+    public class DistrictQueryModel : PaginationRequest {
+        public string CountryCode { get; set; }
+        public int? ProvinceId { get; set; }
+        public string Name { get; set; }
+        public string Cap { get; set; }
+    }
+}

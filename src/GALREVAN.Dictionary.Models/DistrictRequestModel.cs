@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace GALREVAN.Dictionary.Models {
+    public class DistrictRequestModel {
+        public string Name { get; set; }
+        public string NormalizedName { get; set; }
+        public string Prefix { get; set; }
+        public int ProvinceId { get; set; }
+        public string CountryCode { get; set; }
+        public string MaQuanHuyen { get; set; }
+        public string MaTinhThanhPho { get; set; }
+        public string Cap { get; set; }
+    }
+}

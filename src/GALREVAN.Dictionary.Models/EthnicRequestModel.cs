@@ -1,0 +1,16 @@
+using GALREVAN.Framework.Entities.Interfaces;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace GALREVAN.Dictionary.Models {
+    public class EthnicRequestModel : IIdEntity, INameEntity, IOrderEntity {
+        [System.ComponentModel.DataAnnotations.Key]
+        public Guid Id { get; set; }
+
+        public int? Order { get; set; }
+
+        public string Name { get; set; }
+
+        public string OtherName { get; set; }
+    }
+}

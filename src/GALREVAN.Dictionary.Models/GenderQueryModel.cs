@@ -1,0 +1,6 @@
+using GALREVAN.Framework.Common;
+
+namespace GALREVAN.Dictionary.Models {
+    public class GenderQueryModel : PaginationRequest {    
+    }
+}

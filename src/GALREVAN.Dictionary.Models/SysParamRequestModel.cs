@@ -1,0 +1,4 @@
+namespace GALREVAN.Dictionary.Models {
+    public class SysParamRequestModel : SysParamModel{
+    }
+}
