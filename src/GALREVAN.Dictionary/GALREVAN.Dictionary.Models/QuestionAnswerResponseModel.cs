@@ -1,4 +1,5 @@
 using GALREVAN.Framework.Entities;
+using GALREVAN.Framework.Entities.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,0 +1,6 @@
+// Stand-in for GALREVAN.Framework (the maker's framework).
+namespace GALREVAN.Framework.Entities.Interfaces {
+    public interface IIdEntity {
+        Guid Id { get; set; }
+    }
+}
