@@ -47,12 +47,19 @@ namespace GALREVAN.Dictionary.Models.Tests {
             Assert.Equal(1, ((IOrderEntity)ethnic).Order);
         }
 
+        // The JSON binds case-insensitively, so the member's name is also its JSON key.
         [Theory]
-        [InlineData(typeof(SysParamRequestModel), 100)]
-        [InlineData(typeof(SysParamCategoryModel), 50)]
-        public void Sys_param_key_is_valid_up_to_its_length_and_fails_past_it(Type type, int length) {
-            Assert.Empty(InvalidMembers(Bind(type, $$"""{"key":"{{Text(length)}}"}""")));
-            Assert.Equal(new[] { "Key" }, InvalidMembers(Bind(type, $$"""{"key":"{{Text(length + 1)}}"}""")));
+        [InlineData(typeof(SysParamRequestModel), "Key", 100)]
+        [InlineData(typeof(SysParamCategoryModel), "Key", 50)]
+        [InlineData(typeof(FAQs.QuestionAnswerResponseModel), "Question", 400)]
+        [InlineData(typeof(QuestionAnswerResponseModel), "Question", 400)]
+        [InlineData(typeof(FAQs.QuestionAnswerUpdateResquestModel), "Question", 400)]
+        [InlineData(typeof(QuestionAnswerUpdateResquestModel), "Question", 400)]
+        [InlineData(typeof(FAQs.QuestionAnswerPatchUpdateResquestModel), "Question", 400)]
+        [InlineData(typeof(QuestionAnswerPatchUpdateResquestModel), "Question", 400)]
+        public void Text_is_valid_up_to_its_length_and_fails_past_it(Type type, string member, int length) {
+            Assert.Empty(InvalidMembers(Bind(type, $$"""{"{{member}}":"{{Text(length)}}"}""")));
+            Assert.Equal(new[] { member }, InvalidMembers(Bind(type, $$"""{"{{member}}":"{{Text(length + 1)}}"}""")));
         }
 
         [Theory]
@@ -66,18 +73,6 @@ namespace GALREVAN.Dictionary.Models.Tests {
             var older = Bind<QuestionAnswerResponseModel>(json);
             Assert.Equal(new[] { expected, expected, expected }, new[] { current.HasQuestion, current.HasQuickAnswer, current.HasAnswer });
             Assert.Equal(new[] { expected, expected, expected }, new[] { older.HasQuestion, older.HasQuickAnswer, older.HasAnswer });
-        }
-
-        [Theory]
-        [InlineData(typeof(FAQs.QuestionAnswerResponseModel))]
-        [InlineData(typeof(QuestionAnswerResponseModel))]
-        [InlineData(typeof(FAQs.QuestionAnswerUpdateResquestModel))]
-        [InlineData(typeof(QuestionAnswerUpdateResquestModel))]
-        [InlineData(typeof(FAQs.QuestionAnswerPatchUpdateResquestModel))]
-        [InlineData(typeof(QuestionAnswerPatchUpdateResquestModel))]
-        public void Faq_question_is_valid_up_to_400_characters_and_fails_past_them(Type type) {
-            Assert.Empty(InvalidMembers(Bind(type, $$"""{"question":"{{Text(400)}}"}""")));
-            Assert.Equal(new[] { "Question" }, InvalidMembers(Bind(type, $$"""{"question":"{{Text(401)}}"}""")));
         }
 
         [Fact]
