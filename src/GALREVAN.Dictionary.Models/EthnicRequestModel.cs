@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace GALREVAN.Dictionary.Models {
     public class EthnicRequestModel : IIdEntity, INameEntity, IOrderEntity {
-        [System.ComponentModel.DataAnnotations.Key]
+        [Key]
         public Guid Id { get; set; }
 
         public int? Order { get; set; }
